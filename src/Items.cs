@@ -1,0 +1,5 @@
+// ----------Items----------//
+
+public class Items
+{
+}
